@@ -1,5 +1,7 @@
 #!/bin/sh
 # Starts both servers as `make run` does, uses the two pages with curl as a browser would, stops both.
+# A zone where it is 18:xx now, so that a 12-hour clock would show in date_hq.
+export TZ=Etc/GMT$(printf %+d $((($(date -u +%-H)+18)%24-12)))
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 & m=$!
 nginx -c $PWD/nginx.conf & n=$!
 u=http://127.0.0.1:8080/ p=0 f=0
